@@ -71,7 +71,7 @@ public partial class QuestionManager2 : MonoBehaviour {
         } else if (Q9_1.enabled == true || Q9_2.enabled == true || Q9_3.enabled == true || Q9_4.enabled == true
             || Q9_5.enabled == true || Q9_6.enabled == true || Q9_7.enabled == true || Q9_8.enabled == true || Q9_9.enabled == true || Q9_10.enabled == true || Q9_11.enabled == true
             || Q9_12.enabled == true || Q9_13.enabled == true || Q9_14.enabled == true || Q9_15.enabled == true || Q9_16.enabled == true || Q9_17.enabled == true
-            || Q9_18.enabled == true || Q9_20.enabled == true || Q9_21.enabled == true || Q9_22.enabled == true || Q9_23.enabled == true || Q9_24.enabled == true
+            || Q9_18.enabled == true || Q9_19.enabled == true || Q9_20.enabled == true || Q9_21.enabled == true || Q9_22.enabled == true || Q9_23.enabled == true || Q9_24.enabled == true
             || Q9_25.enabled == true || Q9_26.enabled == true) {
             Areyousure.enabled = true;
             MusicSource3.Play();
@@ -146,7 +146,7 @@ public partial class QuestionManager2 : MonoBehaviour {
         } else if (Q9_1.enabled == true || Q9_2.enabled == true || Q9_3.enabled == true || Q9_4.enabled == true
             || Q9_5.enabled == true || Q9_6.enabled == true || Q9_7.enabled == true || Q9_8.enabled == true || Q9_9.enabled == true || Q9_10.enabled == true || Q9_11.enabled == true
             || Q9_12.enabled == true || Q9_13.enabled == true || Q9_14.enabled == true || Q9_15.enabled == true || Q9_16.enabled == true || Q9_17.enabled == true
-            || Q9_18.enabled == true || Q9_20.enabled == true || Q9_21.enabled == true || Q9_22.enabled == true || Q9_23.enabled == true || Q9_24.enabled == true
+            || Q9_18.enabled == true || Q9_19.enabled == true || Q9_20.enabled == true || Q9_21.enabled == true || Q9_22.enabled == true || Q9_23.enabled == true || Q9_24.enabled == true
             || Q9_25.enabled == true || Q9_26.enabled == true) {
             Areyousure.enabled = true;
             MusicSource3.Play();

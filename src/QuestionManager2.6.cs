@@ -52,7 +52,7 @@ public partial class QuestionManager2 : MonoBehaviour {
             Areyousure.enabled = false;
         }
 
-        else if(Q9_1.enabled || Q9_2.enabled || Q9_3.enabled || Q9_4.enabled || Q9_5.enabled || Q9_6.enabled || Q9_7.enabled || Q9_8.enabled || Q9_9.enabled || Q9_10.enabled || Q9_11.enabled || Q9_12.enabled || Q9_13.enabled || Q9_14.enabled || Q9_15.enabled || Q9_16.enabled || Q9_17.enabled || Q9_18.enabled || Q9_20.enabled || Q9_21.enabled || Q9_22.enabled || Q9_23.enabled || Q9_24.enabled || Q9_25.enabled || Q9_26.enabled)
+        else if(Q9_1.enabled || Q9_2.enabled || Q9_3.enabled || Q9_4.enabled || Q9_5.enabled || Q9_6.enabled || Q9_7.enabled || Q9_8.enabled || Q9_9.enabled || Q9_10.enabled || Q9_11.enabled || Q9_12.enabled || Q9_13.enabled || Q9_14.enabled || Q9_15.enabled || Q9_16.enabled || Q9_17.enabled || Q9_18.enabled || Q9_19.enabled || Q9_20.enabled || Q9_21.enabled || Q9_22.enabled || Q9_23.enabled || Q9_24.enabled || Q9_25.enabled || Q9_26.enabled)
         {
             Areyousure.enabled = false;
         }

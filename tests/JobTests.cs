@@ -49,6 +49,27 @@ public class JobTests
     }
 
     [Fact]
+    public void QuestionManager2QuizWalksTenStages()
+    {
+        NumberofQuiz.Numbers = 0;
+        var player = new Player();
+        var line = player.Run("load QuestionManager2 Score");
+        for (int stage = 1; stage <= 10; stage++)
+        {
+            var shown = Part(line, "canvases");
+            var question = shown[0];
+            Assert.Matches($"^Q{stage}_\\d+$", question);
+            Assert.Equal(stage >= 9 ? new[] { question, question + "_1" } : new[] { question }, shown);
+            player.Run("pressCorrectAnswer");
+            line = player.Run("ok");
+            Assert.Equal("correct" + question, Shown(line));
+            line = player.Run("pressnextButton");
+        }
+        Assert.StartsWith("canvases: correctQ10_", line);
+        Assert.Contains("| score: 100 | quiz: 10 |", line);
+    }
+
+    [Fact]
     public void TerrainQuizAnswersItsOneQuestionAtOnce()
     {
         var player = new Player();

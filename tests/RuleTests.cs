@@ -40,6 +40,20 @@ public class RuleTests
     }
 
     [Fact]
+    public void Q9_19CanBeCancelledAndAnswered()
+    {
+        var player = new Player();
+        player.Run("disable " + Shown(player.Run("load QuestionManager2")));
+        player.Run("enable Q9_19");
+        player.Run("enable Q9_19_1");
+        Assert.Equal(new[] { "Areyousure", "Q9_19", "Q9_19_1" }, Part(player.Run("pressWrongAnswer"), "canvases"));
+        Assert.Equal(new[] { "Q9_19", "Q9_19_1" }, Part(player.Run("cancel"), "canvases"));
+        player.Run("pressWrongAnswer");
+        Assert.Equal("wrongQ9_19", Shown(player.Run("ok")));
+        Assert.Matches("^canvases: Q10_\\d+ Q10_\\d+_1 ", player.Run("pressnextButton"));
+    }
+
+    [Fact]
     public void TerrainQuizTakesOneAnswerOnly()
     {
         var player = new Player();
