@@ -11,9 +11,10 @@ public partial class QuestionManager2 : MonoBehaviour {
     public void pressCorrectAnswer() {
         // Clearing ok first means a press gives it one handler only: the one added below. Without
         // this, picking a right answer and then a wrong one would leave both CorrectFunction and
-        // WrongFunction on ok, and confirming would run both. Only ok is cleared here; cancel
-        // keeps whatever listeners it already had.
+        // WrongFunction on ok, and confirming would run both. cancel is cleared too, so its
+        // cancelFunction listeners don't pile up over presses.
         ok.onClick.RemoveAllListeners();
+        cancel.onClick.RemoveAllListeners();
 
         // The groups are tested in order and the first group with an enabled panel wins. Every
         // branch does the same four steps, so the order only decides which test runs, not the
@@ -29,8 +30,7 @@ public partial class QuestionManager2 : MonoBehaviour {
             // The same handler is added for every group. CorrectFunction itself has to work out
             // which question was being answered.
             ok.onClick.AddListener(CorrectFunction);
-            // A listener is added here on every press that reaches a branch, so cancel can end up
-            // with more than one cancelFunction registered.
+            // cancel was cleared above, so it holds this one cancelFunction.
             cancel.onClick.AddListener(cancelFunction);
         } else if (Q2_1.enabled == true || Q2_2.enabled == true || Q2_3.enabled == true || Q2_4.enabled == true || Q2_5.enabled == true || Q2_6.enabled == true || Q2_7.enabled == true
             || Q2_8.enabled == true || Q2_9.enabled == true || Q2_10.enabled == true) {
@@ -92,8 +92,9 @@ public partial class QuestionManager2 : MonoBehaviour {
     /// </summary>
     public void pressWrongAnswer() {
         // Clears the handler left by an earlier right- or wrong-answer press, so confirming
-        // records only this choice.
+        // records only this choice; cancel is cleared as in pressCorrectAnswer.
         ok.onClick.RemoveAllListeners();
+        cancel.onClick.RemoveAllListeners();
 
         if (Q1_1.enabled == true || Q1_2.enabled == true || Q1_3.enabled == true || Q1_4.enabled == true || Q1_5.enabled == true || Q1_6.enabled == true || Q1_7.enabled == true || Q1_8.enabled == true
                || Q1_9.enabled == true || Q1_10.enabled == true || Q1_11.enabled == true || Q1_12.enabled == true
@@ -104,8 +105,7 @@ public partial class QuestionManager2 : MonoBehaviour {
             // The same handler is added for every group. WrongFunction itself has to work out
             // which question was being answered.
             ok.onClick.AddListener(WrongFunction);
-            // As in pressCorrectAnswer, cancel is not cleared first, so each confirmed press adds
-            // one more cancelFunction listener to it.
+            // As in pressCorrectAnswer, cancel was cleared first, so it holds this one listener.
             cancel.onClick.AddListener(cancelFunction);
         } else if (Q2_1.enabled == true || Q2_2.enabled == true || Q2_3.enabled == true || Q2_4.enabled == true || Q2_5.enabled == true || Q2_6.enabled == true || Q2_7.enabled == true
                || Q2_8.enabled == true || Q2_9.enabled == true || Q2_10.enabled == true) {

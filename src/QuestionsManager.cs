@@ -784,8 +784,9 @@ public class QuestionsManager : MonoBehaviour {
 	{
 		// OK's listeners are cleared first so a confirm runs only the handler chosen on this
 		// press. Without this, pressing a wrong answer and then a correct one would fire both
-		// handlers.
+		// handlers. Cancel's are cleared too, so its listeners don't pile up over presses.
 		ok.onClick.RemoveAllListeners ();
+		cancel.onClick.RemoveAllListeners ();
 		
 		// Every branch of this chain does the same thing. The chain only gates the pop-up on some
 		// question being visible.
@@ -895,6 +896,7 @@ public class QuestionsManager : MonoBehaviour {
 	public void pressWrongAnswer()
 	{
 		ok.onClick.RemoveAllListeners ();
+		cancel.onClick.RemoveAllListeners ();
 
 		if(Q1_1.enabled == true || Q1_2.enabled == true || Q1_3.enabled == true || Q1_4.enabled == true || Q1_5.enabled == true || Q1_6.enabled == true || Q1_7.enabled == true || Q1_8.enabled == true || Q1_9.enabled == true || Q1_10.enabled == true)
 		{

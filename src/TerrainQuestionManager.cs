@@ -28,9 +28,6 @@ public class TerrainQuestionManager : MonoBehaviour
     {
         MusicSource1.clip = MusicClip1;
         MusicSource2.clip = MusicClip2;
-        // Resets the static score that Score and the result scene read, so every visit to this
-        // scene starts from 0.
-        Score.scoreValue = 0;
         Q1_1 = Q1_1.GetComponent<Canvas>();
         correctQ1_1 = correctQ1_1.GetComponent<Canvas>();
         wrongQ1_1 = wrongQ1_1.GetComponent<Canvas>();

@@ -72,6 +72,8 @@ public class JobTests
     [Fact]
     public void TerrainQuizAnswersItsOneQuestionAtOnce()
     {
+        // The score carried over from an earlier scene is kept, not reset.
+        Score.scoreValue = 120;
         var player = new Player();
         var line = player.Run("load TerrainQuestionManager");
         var question = Shown(line);
@@ -80,7 +82,7 @@ public class JobTests
         line = player.Run("pressCorrectAnswer");
         Assert.Equal("correct" + question, Shown(line));
         Assert.Equal(new[] { "MusicClip1" }, Part(line, "played"));
-        Assert.Equal("10", Part(line, "score")[0]);
+        Assert.Equal("130", Part(line, "score")[0]);
     }
 
     [Fact]
@@ -128,6 +130,7 @@ public class JobTests
     [Fact]
     public void ResultSceneRatesTheScoreCarriedOver()
     {
+        Score.scoreValue = 20;
         var player = new Player();
         player.Run("load TerrainQuestionManager");
         player.Run("pressCorrectAnswer");

@@ -56,6 +56,7 @@ public class RuleTests
     [Fact]
     public void TerrainQuizTakesOneAnswerOnly()
     {
+        Score.scoreValue = 0;
         var player = new Player();
         var question = Shown(player.Run("load TerrainQuestionManager"));
         var line = player.Run("pressWrongAnswer");
